@@ -29,7 +29,9 @@ namespace HRManagerSystem
         private void DD_AddStaffidCB_Click(object sender, EventArgs e)
         {
             DD_AddDGV.Visible = true;
-            DD_AddDGV.DataSource = ddc.V_DDStaff;
+            // A new list at every click: the same Table object again would not rebind, and the
+            // grid would still show the departments and positions from before a save.
+            DD_AddDGV.DataSource = ddc.V_DDStaff.ToList();
         }
 
         private void DD_AddDGV_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -109,6 +111,8 @@ namespace HRManagerSystem
                     ts.Complete();
                     // Disposing after Complete is what commits the ambient transaction.
                     ts.Dispose();
+                    // The next save runs in a scope of its own, as this one ran in the field's first.
+                    ts = new System.Transactions.TransactionScope();
                     MessageBox.Show("添加成功！");
                     DD_AddStaffidCB.Text = "";
                     DD_AddNewDepartCB.SelectedIndex = 0;
