@@ -280,9 +280,8 @@ namespace SqlServerStandIn
                 Token(w, 0xE3, t =>
                 {
                     t.Write((byte)7);
-                    t.Write((byte)collation.Length);
-                    t.Write(collation);
-                    t.Write((byte)0);
+                    BVarByte(t, collation);
+                    BVarByte(t, new byte[0]);
                 });
                 Token(w, 0xAD, t =>
                 {
@@ -377,17 +376,10 @@ namespace SqlServerStandIn
             {
                 Token(w, 0xE3, t =>
                 {
+                    byte[] value = BitConverter.GetBytes(descriptor), none = new byte[0];
                     t.Write((byte)(request == 5 ? 8 : request == 7 ? 9 : 10));
-                    t.Write((byte)(request == 5 ? 8 : 0));
-                    if (request == 5)
-                    {
-                        t.Write(descriptor);
-                    }
-                    t.Write((byte)(request == 5 ? 0 : 8));
-                    if (request != 5)
-                    {
-                        t.Write(descriptor);
-                    }
+                    BVarByte(t, request == 5 ? value : none);
+                    BVarByte(t, request == 5 ? none : value);
                 });
                 Done(w, TokenDone, 0, 0);
             });
@@ -757,6 +749,12 @@ namespace SqlServerStandIn
         {
             w.Write((byte)text.Length);
             w.Write(Encoding.Unicode.GetBytes(text));
+        }
+
+        private static void BVarByte(BinaryWriter w, byte[] data)
+        {
+            w.Write((byte)data.Length);
+            w.Write(data);
         }
 
         private static void WriteBigEndian(BinaryWriter w, ushort value)
