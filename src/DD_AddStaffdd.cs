@@ -18,8 +18,8 @@ namespace HRManagerSystem
         {
             InitializeComponent();
         }
-        //创建事务作用域
-        System.Transactions.TransactionScope ts = new System.Transactions.TransactionScope();
+        //事务作用域，每次保存时创建
+        System.Transactions.TransactionScope ts;
 
         private void DD_AddStaffdd_Load(object sender, EventArgs e)
         {
@@ -79,40 +79,42 @@ namespace HRManagerSystem
                 }
                 else
                 {
-                    //为了便于后面找到部门和职务的ID，定义这几个实体
-                    T_Department Tdepart1 = ddc.T_Department.Single(str => str.Depart_Name == DD_AddNewDepartCB.Text);
-                    // Single throws unless exactly one department has this name, so the old
-                    // department text must match a stored name.
-                    T_Department Tdepart2 = ddc.T_Department.Single(str => str.Depart_Name == DD_AddOldDepartTB.Text);
-                    T_Jobs Tjobs1 = ddc.T_Jobs.Single(str => str.Job_Name == DD_AddNewJobCB.Text);
-                    T_Jobs Tjobs2 = ddc.T_Jobs.Single(str => str.Job_Name == DD_AddOldJobTB.Text);
-                    staffddmodel.New_DepartID = Tdepart1.Depart_ID;
-                    staffddmodel.New_JobID = Tjobs1.Job_ID;
-                    staffddmodel.Old_DepartID = Tdepart2.Depart_ID;
-                    staffddmodel.Old_JobID = Tjobs2.Job_ID;
-                    // Local machine time, not UTC.
-                    staffddmodel.DiaoDu_Time = DateTime.Now;
-                    // Throws FormatException when the ID box is empty or not numeric, so an
-                    // employee must be picked from the grid before saving.
-                    staffddmodel.Staff_ID = Convert.ToInt32(DD_AddStaffidCB.Text);
-                    ddc.T_DiaoDu.InsertOnSubmit(staffddmodel);
-                    // The transfer log is inserted before the staff record changes; both submits
-                    // run inside the scope field ts.
-                    ddc.SubmitChanges();
-                    //为了同步员工基本信息中的部门ID和职位ID，也定义了这个实体，便于找到部门ID和职位ID
-                    T_Department D = ddc.T_Department.Single(str => str.Depart_Name == DD_AddNewDepartCB.Text);
-                    T_Jobs J = ddc.T_Jobs.Single(str => str.Job_Name == DD_AddNewJobCB.Text);
-                    T_StaffRecords recordmodel = ddc.T_StaffRecords.Single(str => str.Staff_ID == Convert.ToInt32(DD_AddStaffidCB.Text));
-                    recordmodel.Staff_DepartID = D.Depart_ID;
-                    recordmodel.Staff_JobID = J.Job_ID;
-                    ddc.SubmitChanges();
+                    // Each save runs in a scope of its own, made here and released even when the save throws.
+                    using (ts = new System.Transactions.TransactionScope())
+                    {
+                        //为了便于后面找到部门和职务的ID，定义这几个实体
+                        T_Department Tdepart1 = ddc.T_Department.Single(str => str.Depart_Name == DD_AddNewDepartCB.Text);
+                        // Single throws unless exactly one department has this name, so the old
+                        // department text must match a stored name.
+                        T_Department Tdepart2 = ddc.T_Department.Single(str => str.Depart_Name == DD_AddOldDepartTB.Text);
+                        T_Jobs Tjobs1 = ddc.T_Jobs.Single(str => str.Job_Name == DD_AddNewJobCB.Text);
+                        T_Jobs Tjobs2 = ddc.T_Jobs.Single(str => str.Job_Name == DD_AddOldJobTB.Text);
+                        staffddmodel.New_DepartID = Tdepart1.Depart_ID;
+                        staffddmodel.New_JobID = Tjobs1.Job_ID;
+                        staffddmodel.Old_DepartID = Tdepart2.Depart_ID;
+                        staffddmodel.Old_JobID = Tjobs2.Job_ID;
+                        // Local machine time, not UTC.
+                        staffddmodel.DiaoDu_Time = DateTime.Now;
+                        // Throws FormatException when the ID box is empty or not numeric, so an
+                        // employee must be picked from the grid before saving.
+                        staffddmodel.Staff_ID = Convert.ToInt32(DD_AddStaffidCB.Text);
+                        ddc.T_DiaoDu.InsertOnSubmit(staffddmodel);
+                        // The transfer log is inserted before the staff record changes; both submits
+                        // run inside the scope field ts.
+                        ddc.SubmitChanges();
+                        //为了同步员工基本信息中的部门ID和职位ID，也定义了这个实体，便于找到部门ID和职位ID
+                        T_Department D = ddc.T_Department.Single(str => str.Depart_Name == DD_AddNewDepartCB.Text);
+                        T_Jobs J = ddc.T_Jobs.Single(str => str.Job_Name == DD_AddNewJobCB.Text);
+                        T_StaffRecords recordmodel = ddc.T_StaffRecords.Single(str => str.Staff_ID == Convert.ToInt32(DD_AddStaffidCB.Text));
+                        recordmodel.Staff_DepartID = D.Depart_ID;
+                        recordmodel.Staff_JobID = J.Job_ID;
+                        ddc.SubmitChanges();
 
-                    //事务作用域调用
-                    ts.Complete();
-                    // Disposing after Complete is what commits the ambient transaction.
-                    ts.Dispose();
-                    // The next save runs in a scope of its own, as this one ran in the field's first.
-                    ts = new System.Transactions.TransactionScope();
+                        //事务作用域调用
+                        ts.Complete();
+                        // Disposing after Complete is what commits the ambient transaction.
+                        ts.Dispose();
+                    }
                     MessageBox.Show("添加成功！");
                     DD_AddStaffidCB.Text = "";
                     DD_AddNewDepartCB.SelectedIndex = 0;

@@ -101,18 +101,24 @@ namespace HRManagerSystem.Tests
         }
 
         [Fact]
-        public void TwoTransfersInOneOpeningAreBothSaved()
+        public void TwoTransfersInOneOpeningAfterOneClosedUnsavedAreBothSaved()
         {
-            OnUiThread(form =>
+            OnUiThread(first =>
             {
-                DateTime before = DateTime.Now.AddSeconds(-2);
-                Transfer(form, 5, "财务部", "会计");
-                Assert.Equal(new[] { "", "", "" }, new[] { Texts(form)[0], Texts(form)[2], Texts(form)[3] });
-                AssertMoved(5, before, 2, 2, 3, 3);
+                // The first opening, on the same thread, is closed with 退出 and nothing saved.
+                ((ToolStripButton)Toolbar(first).Items["DD_AddQuitTSB"]).PerformClick();
+                using (DD_AddStaffdd form = new DD_AddStaffdd())
+                {
+                    form.Show();
+                    DateTime before = DateTime.Now.AddSeconds(-2);
+                    Transfer(form, 5, "财务部", "会计");
+                    Assert.Equal(new[] { "", "", "" }, new[] { Texts(form)[0], Texts(form)[2], Texts(form)[3] });
+                    AssertMoved(5, before, 2, 2, 3, 3);
 
-                // The grid shows the first transfer, so the second starts from 财务部 / 会计.
-                Transfer(form, 5, "技术部", "工程师");
-                AssertMoved(5, before, 3, 3, 2, 2);
+                    // The grid shows the first transfer, so the second starts from 财务部 / 会计.
+                    Transfer(form, 5, "技术部", "工程师");
+                    AssertMoved(5, before, 3, 3, 2, 2);
+                }
             });
         }
 
