@@ -77,6 +77,10 @@ namespace HRManagerSystem
                     // either one allows the save.
                     MessageBox.Show("部门和职务信息不变，不能调度！");
                 }
+                else if (DD_AddStaffidCB.Text == "")
+                {
+                    MessageBox.Show("请选择员工！");
+                }
                 else
                 {
                     // Each save runs in a scope of its own, made here and released even when the save throws.
@@ -95,7 +99,7 @@ namespace HRManagerSystem
                         staffddmodel.Old_JobID = Tjobs2.Job_ID;
                         // Local machine time, not UTC.
                         staffddmodel.DiaoDu_Time = DateTime.Now;
-                        // Throws FormatException when the ID box is empty or not numeric, so an
+                        // Throws FormatException when the ID box is not numeric, so an
                         // employee must be picked from the grid before saving.
                         staffddmodel.Staff_ID = Convert.ToInt32(DD_AddStaffidCB.Text);
                         ddc.T_DiaoDu.InsertOnSubmit(staffddmodel);

@@ -123,7 +123,7 @@ namespace HRManagerSystem.Tests
         }
 
         [Fact]
-        public void SaveRefusesWithoutANewOrWithAnUnchangedDepartmentAndPosition()
+        public void SaveRefusesWithoutAnEmployeeOrANewDepartmentAndPositionOrWithBothUnchanged()
         {
             OnUiThread(form =>
             {
@@ -133,6 +133,10 @@ namespace HRManagerSystem.Tests
 
                 Choose(form, "技术部", "工程师");
                 Assert.Equal("部门和职务信息不变，不能调度！", Save(form));
+
+                ((ToolStripButton)Toolbar(form).Items["DD_AddTSB"]).PerformClick();
+                Choose(form, "财务部", "会计");
+                Assert.Equal("请选择员工！", Save(form));
 
                 Assert.Equal(transfers, Db(ddc => ddc.T_DiaoDu.ToList().Count));
                 Assert.Equal(new[] { 2, 2 }, Db(ddc => ddc.T_StaffRecords.Where(s => s.Staff_ID == 1).Select(s => new[] { s.Staff_DepartID, s.Staff_JobID }).Single()));
