@@ -121,9 +121,10 @@ namespace HRManagerSystem
                     }
                     MessageBox.Show("添加成功！");
                     DD_AddStaffidCB.Text = "";
-                    DD_AddNewDepartCB.SelectedIndex = 0;
+                    DD_AddStaffnameTB.Text = "";
+                    DD_AddNewDepartCB.SelectedIndex = DD_AddNewDepartCB.Items.Count > 0 ? 0 : -1;
                     DD_AddOldDepartTB.Text = "";
-                    DD_AddNewJobCB.SelectedIndex = 0;
+                    DD_AddNewJobCB.SelectedIndex = DD_AddNewJobCB.Items.Count > 0 ? 0 : -1;
                     DD_AddOldJobTB.Text = "";
                 }
             }
