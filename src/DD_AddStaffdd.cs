@@ -40,15 +40,10 @@ namespace HRManagerSystem
             if (e.RowIndex > -1)
             {
                 // Relies on V_DDStaff column order: ID, name, department, position.
-                string id = Convert.ToString(DD_AddDGV.Rows[e.RowIndex].Cells[0].Value);
-                string name = Convert.ToString(DD_AddDGV.Rows[e.RowIndex].Cells[1].Value);
-                string departName = Convert.ToString(DD_AddDGV.Rows[e.RowIndex].Cells[2].Value);
-                string jobName = Convert.ToString(DD_AddDGV.Rows[e.RowIndex].Cells[3].Value);
-
-                DD_AddStaffidCB.Text = id;
-                DD_AddStaffnameTB.Text = name;
-                DD_AddOldDepartTB.Text = departName;
-                DD_AddOldJobTB.Text = jobName;
+                DD_AddStaffidCB.Text = Convert.ToString(DD_AddDGV.Rows[e.RowIndex].Cells[0].Value);
+                DD_AddStaffnameTB.Text = Convert.ToString(DD_AddDGV.Rows[e.RowIndex].Cells[1].Value);
+                DD_AddOldDepartTB.Text = Convert.ToString(DD_AddDGV.Rows[e.RowIndex].Cells[2].Value);
+                DD_AddOldJobTB.Text = Convert.ToString(DD_AddDGV.Rows[e.RowIndex].Cells[3].Value);
             }
             DD_AddDGV.Visible = false;
         }
