@@ -82,16 +82,16 @@ namespace HRManagerSystem
                     using (ts = new System.Transactions.TransactionScope())
                     {
                         //为了便于后面找到部门和职务的ID，定义这几个实体
-                        T_Department Tdepart1 = ddc.T_Department.Single(str => str.Depart_Name == DD_AddNewDepartCB.Text);
+                        T_Department newDepart = ddc.T_Department.Single(str => str.Depart_Name == DD_AddNewDepartCB.Text);
                         // Single throws unless exactly one department has this name, so the old
                         // department text must match a stored name.
-                        T_Department Tdepart2 = ddc.T_Department.Single(str => str.Depart_Name == DD_AddOldDepartTB.Text);
-                        T_Jobs Tjobs1 = ddc.T_Jobs.Single(str => str.Job_Name == DD_AddNewJobCB.Text);
-                        T_Jobs Tjobs2 = ddc.T_Jobs.Single(str => str.Job_Name == DD_AddOldJobTB.Text);
-                        staffddmodel.New_DepartID = Tdepart1.Depart_ID;
-                        staffddmodel.New_JobID = Tjobs1.Job_ID;
-                        staffddmodel.Old_DepartID = Tdepart2.Depart_ID;
-                        staffddmodel.Old_JobID = Tjobs2.Job_ID;
+                        T_Department oldDepart = ddc.T_Department.Single(str => str.Depart_Name == DD_AddOldDepartTB.Text);
+                        T_Jobs newJob = ddc.T_Jobs.Single(str => str.Job_Name == DD_AddNewJobCB.Text);
+                        T_Jobs oldJob = ddc.T_Jobs.Single(str => str.Job_Name == DD_AddOldJobTB.Text);
+                        staffddmodel.New_DepartID = newDepart.Depart_ID;
+                        staffddmodel.New_JobID = newJob.Job_ID;
+                        staffddmodel.Old_DepartID = oldDepart.Depart_ID;
+                        staffddmodel.Old_JobID = oldJob.Job_ID;
                         // Local machine time, not UTC.
                         staffddmodel.DiaoDu_Time = DateTime.Now;
                         // Throws FormatException when the ID box is not numeric, so an
