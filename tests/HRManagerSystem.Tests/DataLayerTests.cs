@@ -8,7 +8,7 @@ using Xunit;
 namespace HRManagerSystem.Tests
 {
     /// <summary>
-    /// Jobs 7 to 13: DataDataContext as the program builds it, on HR_DB's sample rows.
+    /// DataDataContext as the program builds it, on HR_DB's sample rows.
     /// </summary>
     public class DataLayerTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 namespace HRManagerSystem.Tests
 {
     /// <summary>
-    /// Jobs 1 to 6: the form DD_AddStaffdd, driven through its own controls and handlers under X,
+    /// The form DD_AddStaffdd, driven through its own controls and handlers under X,
     /// against HR_DB's sample rows through the SQL Server stand-in.
     /// </summary>
     public class FormTests
